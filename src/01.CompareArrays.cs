@@ -41,13 +41,13 @@ class CompareArrays
         }
         // Stays true unless a differing pair is found, so two empty lists report equal.
         bool areEqual = true;
-        // Each loop runs only over the shorter list's count, so indexing both lists never goes out
-        // of range.
+        // Each loop runs over the longer list's count; an index past the end of the shorter list
+        // counts as a differing pair, so lists of different lengths are never equal.
         if (arrayTwo.Count <= arrayOne.Count)
         {
-            for (int i = 0; i < arrayTwo.Count; i++)
+            for (int i = 0; i < arrayOne.Count; i++)
             {
-                if (arrayTwo[i] == arrayOne[i])
+                if (i < arrayTwo.Count && arrayTwo[i] == arrayOne[i])
                 {
                     continue;
                 }
@@ -66,9 +66,9 @@ class CompareArrays
         }
         else
         {
-            for (int i = 0; i < arrayOne.Count; i++)
+            for (int i = 0; i < arrayTwo.Count; i++)
             {
-                if (arrayTwo[i] == arrayOne[i])
+                if (i < arrayOne.Count && arrayTwo[i] == arrayOne[i])
                 {
                     continue;
                 }

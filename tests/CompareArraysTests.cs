@@ -32,6 +32,8 @@ public class CompareArraysTests
     [Theory]
     [InlineData("1\n2\n \n1\n3\n \n")]
     [InlineData("1\n \n2\n3\n \n")]
+    [InlineData("1\n2\n \n1\n \n")]
+    [InlineData("1\n \n1\n2\n \n")]
     public void DifferingPairPrintsNotEqual(string input)
     {
         Assert.Contains("The arrays are not equal", Run(input).Output);
